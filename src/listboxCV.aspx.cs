@@ -41,6 +41,7 @@ namespace AspBasics1
             if (rblCausesValidation.SelectedValue.Equals("True"))
             {
                 btnReset.CausesValidation = true;
+                RequiredFieldValidator1.Visible = true;
             }
             else
             {
