@@ -46,12 +46,12 @@ namespace SiteTests
             return Show(client.PostAsync(Url, new FormUrlEncodedContent(form)).Result);
         }
 
-        /// <summary>The text of the textarea with this id.</summary>
+        /// <summary>The text of the textarea with this id, its line ends as "\n".</summary>
         public string Box(string id)
         {
             Match m = Regex.Match(Html, "<textarea[^>]* id=\"" + id + "\">\\r?\\n?(.*?)</textarea>", RegexOptions.Singleline);
             Assert.True(m.Success, id + " not on the page");
-            return WebUtility.HtmlDecode(m.Groups[1].Value);
+            return WebUtility.HtmlDecode(m.Groups[1].Value).Replace("\r", "");
         }
 
         string Show(HttpResponseMessage response)

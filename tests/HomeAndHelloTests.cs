@@ -21,9 +21,9 @@ namespace SiteTests
             var browser = new Browser();
             browser.Get("pages/HelloWorld.aspx");
             browser.Post("txtName", "Ann", "btnHello", "Hello");
-            Assert.Equal("in Page_Load\nAnn, Hello", browser.Box("txtMessage").Replace("\r", ""));
+            Assert.Equal("in Page_Load\nAnn, Hello", browser.Box("txtMessage"));
             browser.Post("txtName", "Bob", "btnHello", "Hello");
-            Assert.Equal("in Page_Load\nBob, Hello", browser.Box("txtMessage").Replace("\r", ""));
+            Assert.Equal("in Page_Load\nBob, Hello", browser.Box("txtMessage"));
         }
     }
 }

@@ -13,10 +13,10 @@ namespace SiteTests
             var browser = new Browser();
             browser.Get(page);
             browser.Post("lstNames2", "A1", "lstNames2", "C3", select, "Select");
-            Assert.Equal("Alice, A1\nCarol, C3\n", browser.Box(box).Replace("\r", ""));
+            Assert.Equal("Alice, A1\nCarol, C3\n", browser.Box(box));
             Assert.DoesNotContain("selected=\"selected\"", browser.Html);
             browser.Post("lstNames2", "B2", box, browser.Box(box), select, "Select");
-            Assert.Equal("Alice, A1\nCarol, C3\nBob, B2\n", browser.Box(box).Replace("\r", ""));
+            Assert.Equal("Alice, A1\nCarol, C3\nBob, B2\n", browser.Box(box));
             browser.Post("lstNames2", "D4", box, browser.Box(box), reset, "Reset");
             Assert.Equal("", browser.Box(box));
         }
