@@ -40,6 +40,8 @@ namespace SiteTests
             browser.Get("pages/validators.aspx");
             browser.Post("TextBox1", number, "TextBox2", again, "TextBox4", zip, "btnEnter", "Enter");
             Assert.Matches("<div id=\"ValidationSummary1\"[^>]*>\\s*<ul>(<li>[^<]*</li>)*<li>" + message + "</li>", browser.Html);
+            // The post skips the browser's checks, so the server must hold the message back itself.
+            Assert.DoesNotContain("id=\"lblMsg\"", browser.Html);
         }
     }
 }

@@ -14,8 +14,12 @@ namespace aspbasics1.pages
 
         protected void btnEnter_Click(object sender, EventArgs e)
         {
-            // This handler only runs when the page's validators pass, because the button causes
-            // validation.
+            // The button causes validation, but a post that skips the browser's checks still
+            // reaches this handler, so the message is shown only when the validators pass.
+            if (!Page.IsValid)
+            {
+                return;
+            }
             lblMsg.Visible = true;
 
             btnEnter.Visible = false;
