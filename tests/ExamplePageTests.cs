@@ -44,6 +44,9 @@ namespace SiteTests
             // With no snack checked the Snacks line is left out.
             browser.Post("txtName", "Ann", "ddlMovies", "1977-05-25", "txtNumTixs", "3", "rblSeats", "Recliner", "btnPurchase", "Purchase");
             Assert.EndsWith("Seat type: Recliner\n", browser.Box("txtMsg"));
+
+            browser.Post("txtName", "Ann", "ddlMovies", "1977-05-25", "txtNumTixs", "three", "btnPurchase", "Purchase");
+            Assert.Equal("Num Tixs must be a whole number", browser.Box("txtMsg"));
         }
     }
 }

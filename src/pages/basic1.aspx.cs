@@ -44,9 +44,14 @@ namespace aspbasics1.pages
             string cdate = cal.SelectedDate.ToShortDateString();
             cdate = string.Format("Date: {0}\r\n", cdate);
 
-            // Convert.ToInt32 throws on empty or non-numeric text, and a negative count gives a
-            // negative total.
-            int numX = Convert.ToInt32(txtNumTixs.Text);
+            // Empty or non-numeric text gets a message in place of the summary, and a negative
+            // count gives a negative total.
+            int numX;
+            if (!int.TryParse(txtNumTixs.Text, out numX))
+            {
+                txtMsg.Text = "Num Tixs must be a whole number";
+                return;
+            }
             // Each ticket is 8.99, so 3 tickets give 26.97, shown as currency by {1:c}.
             double price = numX * 8.99;
             string numXMsg = string.Format("Num Tixs: {0}, total price: {1:c}\r\n", numX, price);
