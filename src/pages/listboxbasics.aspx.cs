@@ -17,10 +17,10 @@ namespace aspbasics1.pages
             {
                 if (li.Selected)
                 {
-                    // Values are built as "text-age" by btnAdd_Click; everything after the first
-                    // dash is treated as the age, so a name with a dash gives a wrong age, and
-                    // with no dash IndexOf returns -1 and the whole value is shown.
-                    int x = li.Value.IndexOf('-');
+                    // Values are built as "text-age" by btnAdd_Click; everything after the last
+                    // dash is treated as the age, so a name may hold a dash, and with no dash
+                    // LastIndexOf returns -1 and the whole value is shown.
+                    int x = li.Value.LastIndexOf('-');
                     string age = li.Value.Substring(x + 1);
                     str += "Text:" + li.Text + ", Value:" + li.Value + ", Selected:" + li.Selected.ToString() + ", Age:" + age + System.Environment.NewLine;
                 }
@@ -35,7 +35,7 @@ namespace aspbasics1.pages
             foreach (ListItem li in lstPlayers.Items)
             {
                 // Same age split as above, applied to every item whether selected or not.
-                int x = li.Value.IndexOf('-');
+                int x = li.Value.LastIndexOf('-');
                 string age = li.Value.Substring(x + 1);
                 str += "Text:" + li.Text + ", Value:" + li.Value + ", Selected:" + li.Selected.ToString() + ", Age:" + age + System.Environment.NewLine;
             }
@@ -91,7 +91,7 @@ namespace aspbasics1.pages
                 {
                     if (lstPlayers.Items[i].Selected)
                     {
-                        lstPlayers.Items.Remove(lstPlayers.Items[i]);
+                        lstPlayers.Items.RemoveAt(i);
                         numRemoved++;
                     }
                 }
