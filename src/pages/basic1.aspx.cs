@@ -46,15 +46,15 @@ namespace aspbasics1.pages
 
             // Empty or non-numeric text gets a message in place of the summary, and a negative
             // count gives a negative total.
-            int numX;
-            if (!int.TryParse(txtNumTixs.Text, out numX))
+            int numTixs;
+            if (!int.TryParse(txtNumTixs.Text, out numTixs))
             {
                 txtMsg.Text = "Num Tixs must be a whole number";
                 return;
             }
             // Each ticket is 8.99, so 3 tickets give 26.97, shown as currency by {1:c}.
-            double price = numX * 8.99;
-            string numXMsg = string.Format("Num Tixs: {0}, total price: {1:c}\r\n", numX, price);
+            double price = numTixs * 8.99;
+            string numTixsMsg = string.Format("Num Tixs: {0}, total price: {1:c}\r\n", numTixs, price);
 
 
 
@@ -83,7 +83,7 @@ namespace aspbasics1.pages
             }
 
             // The order here sets the line order of the summary.
-            string final = msg + movMsg + cdate + numXMsg + seat + snacksMsg;
+            string final = msg + movMsg + cdate + numTixsMsg + seat + snacksMsg;
             
             txtMsg.Text = final;
         }
